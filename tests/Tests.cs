@@ -1,0 +1,10 @@
+using System;
+using Tray_Mac;
+using Xunit;
+
+public class Tests
+{
+	[Fact]
+	public void MessageModeIsChatThenNote() =>
+		Assert.Equal(new[] { "Chat", "Note" }, Enum.GetNames(typeof(MessageMode)));
+}
